@@ -24,7 +24,7 @@ namespace Plugin.Extension.LogEventSinks
             var msg = logEvent.RenderMessage(_formatProvider);
             if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
             {
-                PluginContext.Log.Error(msg , logEvent.Exception);
+                PluginContext.Log.Error(msg, logEvent.Exception);
             }
             else if (logEvent.Level == LogEventLevel.Error)
             {
